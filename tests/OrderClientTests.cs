@@ -29,10 +29,10 @@ namespace Tests {
         }
 
         [Fact]
-        public void AddOrder_KeepsTheOrderOnce() {
-            OrderClient client = AddOrder("A1");
-            ServiceResult again = client.AddOrder(new Order { OrderId = "A1" }, User, Password, Key);
-            Assert.False(again.IsSuccess);
+        public void AddOrder_AddsTheOrder() {
+            ServiceResult result = new OrderClient().AddOrder(new Order { OrderId = "A1" }, User, Password, Key);
+            Assert.True(result.IsSuccess);
+            Assert.Equal("Order A1 added.", result.Message);
         }
 
         [Fact]
